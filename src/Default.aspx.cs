@@ -22,7 +22,6 @@ public partial class _Default : System.Web.UI.Page
     {
         b.UserName = txtun.Text;
         b.Password = txtpassword.Text;
-        dt = new DataTable();
         dt = b.reg_IsValidUser(b);
         if (dt.Rows.Count > 0)
         {
